@@ -1,0 +1,68 @@
+using Microsoft.VisualBasic.ApplicationServices;
+
+namespace mRemoteNG.My
+{
+    /// <summary>
+    /// The program's one application object, reached as MyProject.Application.
+    /// </summary>
+    internal static class MyProject
+    {
+        private static readonly MyApplication application = new MyApplication();
+
+        internal static MyApplication Application
+        {
+            get
+            {
+                return application;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Runs the main form and raises Shutdown when it closes; MySettings saves on that event while
+    /// SaveMySettingsOnExit is set.
+    /// </summary>
+    internal sealed class MyApplication : WindowsFormsApplicationBase
+    {
+        public MyApplication()
+        {
+            SaveMySettingsOnExit = true;
+        }
+
+        /// <summary>
+        /// The main form lists every setting of MySettings.Default. The application-scoped ones have
+        /// no setter, so the grid shows them read-only.
+        /// </summary>
+        protected override void OnCreateMainForm()
+        {
+            var form = new global::System.Windows.Forms.Form();
+            form.Text = "Settings";
+            form.ClientSize = new global::System.Drawing.Size(640, 720);
+            var grid = new global::System.Windows.Forms.PropertyGrid();
+            grid.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            grid.SelectedObject = MySettings.Default;
+            form.Controls.Add(grid);
+            MainForm = form;
+        }
+
+        [global::System.STAThread]
+        internal static void Main(string[] args)
+        {
+            MyProject.Application.Run(args);
+        }
+    }
+
+    /// <summary>
+    /// The shared settings instance, as AutoSaveSettings saves it.
+    /// </summary>
+    internal static class MySettingsProperty
+    {
+        internal static MySettings Settings
+        {
+            get
+            {
+                return MySettings.Default;
+            }
+        }
+    }
+}
