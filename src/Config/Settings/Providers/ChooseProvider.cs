@@ -68,8 +68,8 @@ namespace mRemoteNG.Config.Settings.Providers
         }
 
         /// <summary>
-        /// Writes the user-scoped values that changed since they were loaded into their store, and
-        /// keeps every other value that the store already holds.
+        /// Writes the user-scoped values that the framework marks dirty (set, or a Point or Size that
+        /// was read) into their store, and keeps every other value that the store already holds.
         /// </summary>
         public override void SetPropertyValues(SettingsContext context, SettingsPropertyValueCollection collection)
         {
