@@ -65,6 +65,7 @@ namespace SettingsApp.Tests
             settings.MainFormSize = new Size(800, 600);
             settings.MainFormState = FormWindowState.Maximized;
             settings.CheckForUpdatesLastCheck = new DateTime(2024, 5, 6, 7, 8, 9);
+            settings.ConDefaultDescription = " ";
             settings.Save();
 
             var reloaded = new MySettings();
@@ -75,6 +76,7 @@ namespace SettingsApp.Tests
             Assert.Equal(new Size(800, 600), reloaded.MainFormSize);
             Assert.Equal(FormWindowState.Maximized, reloaded.MainFormState);
             Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), reloaded.CheckForUpdatesLastCheck);
+            Assert.Equal(" ", reloaded.ConDefaultDescription);
 
             Assert.Contains("BackupFileKeepCount", Store(roaming));
             Assert.DoesNotContain("BackupFileKeepCount", Store(local));

@@ -114,7 +114,7 @@ namespace mRemoteNG.Config.Settings.Providers
         private XElement Load(bool roaming)
         {
             string path = StorePath(roaming);
-            return File.Exists(path) ? XElement.Load(path) : new XElement("settings");
+            return File.Exists(path) ? XElement.Load(path, LoadOptions.PreserveWhitespace) : new XElement("settings");
         }
     }
 }
