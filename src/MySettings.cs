@@ -1,4 +1,3 @@
-using System.Runtime.CompilerServices;
 using System.Threading;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -31,7 +30,7 @@ namespace mRemoteNG.My
         /// Lock object used only to guard the one-time hookup of AutoSaveSettings in Default; it is
         /// never exposed, so no outside code can take the same lock.
         /// </summary>
-        private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+        private static object addedHandlerLockObject = new object();
 
         /// <summary>
         /// Public so the settings framework and designers can create the type; application code is
