@@ -1,4 +1,3 @@
-using System.Threading;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace mRemoteNG.My
@@ -50,7 +49,7 @@ namespace mRemoteNG.My
         {
             // Saves the shared instance reached through MySettingsProperty rather than the sender,
             // so whatever that property returns is what gets written.
-            if ((MyProject.Application.SaveMySettingsOnExit))
+            if (MyProject.Application.SaveMySettingsOnExit)
                 MySettingsProperty.Settings.Save();
         }
         
@@ -66,11 +65,8 @@ namespace mRemoteNG.My
                 // entirely.
                 if ((addedHandler == false))
                 {
-                    object obj = addedHandlerLockObject;
-                    // Monitor.Enter with the release in finally is the same as a lock block: the
-                    // lock is always released, even if attaching the handler throws.
-                    Monitor.Enter(obj);
-                    try
+                    // The lock is always released, even if attaching the handler throws.
+                    lock (addedHandlerLockObject)
                     {
                         // Checked again inside the lock. Two threads can both pass the outer
                         // check, and without this second check Shutdown would get two handlers and
@@ -82,10 +78,6 @@ namespace mRemoteNG.My
                             MyProject.Application.Shutdown += AutoSaveSettings;
                             addedHandler = true;
                         }
-                    }
-                    finally
-                    {
-                        Monitor.Exit(obj);
                     }
                 }
                 // Always the same synchronized instance, whether or not this call attached the
