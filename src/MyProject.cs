@@ -1,3 +1,6 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
 using Microsoft.VisualBasic.ApplicationServices;
 
 namespace mRemoteNG.My
@@ -35,17 +38,17 @@ namespace mRemoteNG.My
         /// </summary>
         protected override void OnCreateMainForm()
         {
-            var form = new global::System.Windows.Forms.Form();
+            var form = new Form();
             form.Text = "Settings";
-            form.ClientSize = new global::System.Drawing.Size(640, 720);
-            var grid = new global::System.Windows.Forms.PropertyGrid();
-            grid.Dock = global::System.Windows.Forms.DockStyle.Fill;
+            form.ClientSize = new Size(640, 720);
+            var grid = new PropertyGrid();
+            grid.Dock = DockStyle.Fill;
             grid.SelectedObject = MySettings.Default;
             form.Controls.Add(grid);
             MainForm = form;
         }
 
-        [global::System.STAThread]
+        [STAThread]
         internal static void Main(string[] args)
         {
             MyProject.Application.Run(args);
